@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 using Melmedex.Core.Units;
 using Melmedex.Core.Commands;
@@ -292,6 +295,38 @@ public partial class GUIForm : Form
          Cursor.Current = Cursors.Default;
       }
    }
+   private void PlotEfficiencyChart()
+   {
+      List<float> flowCoeff;
+      List<float> etaPoly;
+      PointF designPoint;
+      using (((IReadLockContainer)context).ContainerReadLock(wbOperations.GetDataReference().Container))
+      {
+         flowCoeff = (List<float>)context.Project.GetProperty(
+            wbOperations.GetDataReference(), "EtaCurveFlowCoeff");
+         etaPoly = (List<float>)context.Project.GetProperty(
+            wbOperations.GetDataReference(), "EtaCurveEtaPoly");
+         designPoint = new PointF((float)context.Project.GetProperty(
+            wbOperations.GetDataReference(), "SzrFlowCoeff"), (float)context.Project.GetProperty(
+            wbOperations.GetDataReference(), "EtaPoly"));
+      }
+      List<PointF> curve = new List<PointF>();
+      for (int i = 0; i < flowCoeff.Count; i++)
+         curve.Add(new PointF(flowCoeff[i], etaPoly[i]));
+      graphPanel.DataRanges = new List<List<PointF>> { curve };
+      graphPanel.PenColors = new List<Color> { Color.Blue };
+      graphPanel.DataPoints = new List<PointF> { designPoint };
+      graphPanel.Title = "Stage efficiency correlation";
+      graphPanel.XTitle = "Flow coefficient";
+      graphPanel.YTitle = "Polytropic efficiency";
+      graphPanel.XLower = 0.0f;
+      graphPanel.XUpper = (float)Math.Ceiling(Math.Max(flowCoeff.Max(), designPoint.X) * 25) / 25;
+      graphPanel.YLower = (float)Math.Floor(Math.Min(etaPoly.Min(), designPoint.Y) * 10) / 10;
+      graphPanel.YUpper = (float)Math.Ceiling(Math.Max(etaPoly.Max(), designPoint.Y) * 10) / 10;
+      graphPanel.NTicksX = (int)Math.Round(graphPanel.XUpper * 25) + 1;
+      graphPanel.NTicksY = (int)Math.Round((graphPanel.YUpper - graphPanel.YLower) * 10) + 1;
+      graphPanel.Refresh();
+   }
    private void btnCancel_Click(object sender, EventArgs e)
    {
       Close();
@@ -429,6 +464,18 @@ public partial class GUIForm : Form
          else
              txtLEInclinationUser.Enabled = false;
       }
+   }
+   private void RelocatedLECheck()
+   {
+      double shrLELoc;
+      if (double.TryParse(txtShrLELoc.Text, out shrLELoc) && shrLELoc > 0)
+         chkNormalToHubLE.Enabled = true;
+      else
+      {
+         chkNormalToHubLE.Checked = false;
+         chkNormalToHubLE.Enabled = false;
+      }
+      chkNormalToHubLE_CheckedChanged();
    }
    private void chkBetaBlade3Hub_CheckedChanged(object sender, EventArgs e)
    {

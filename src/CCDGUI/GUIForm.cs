@@ -442,5 +442,14 @@ namespace Melmedex.TurboSystem.CCDGUI
             wbOperations.SetWindowHandle(this.Handle);
         }
 
+        public static DialogResult Open(IVistaCCDBladeDesign data, IFullContext context)
+        {
+            using (GUIForm form = new GUIForm(data, context))
+            {
+                form.PopulateGUI();
+                return form.ShowDialog();
+            }
+        }
+
     }
 }

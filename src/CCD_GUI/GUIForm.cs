@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Melmedex.Core.Commands;
-using Melmedex.Core.Exceptions;
-using Melmedex.Core.Implementation;
 using Melmedex.Core.Units;
 using Melmedex.TurboSystem.CCDInterface;
 using Melmedex.TurboSystem.VistaCommonTools;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Melmedex.Core.Units;
-using Melmedex.Core.Util.PropertySheetInterface;
 using Melmedex.Core.Commands;
 using Melmedex.TurboSystem.VistaCommonTools;
 

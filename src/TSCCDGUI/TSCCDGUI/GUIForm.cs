@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Globalization;
 
-using Melmedex.Core.WinForms;
 using Melmedex.Core.Commands;
 using Melmedex.Core.Units;
 using Melmedex.Core.Projects;
