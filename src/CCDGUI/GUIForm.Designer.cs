@@ -722,6 +722,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioChokeCalc
             // 
+            this.radioChokeCalc.Checked = true;
             this.radioChokeCalc.Location = new System.Drawing.Point(10, 20);
             this.radioChokeCalc.Name = "radioChokeCalc";
             this.radioChokeCalc.Size = new System.Drawing.Size(135, 20);
@@ -830,6 +831,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioEtaCorrel
             // 
+            this.radioEtaCorrel.Checked = true;
             this.radioEtaCorrel.Location = new System.Drawing.Point(10, 20);
             this.radioEtaCorrel.Name = "radioEtaCorrel";
             this.radioEtaCorrel.Size = new System.Drawing.Size(150, 20);
@@ -895,6 +897,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             this.etaUserBox.Controls.Add(this.txtEtaIsenUser);
             this.etaUserBox.Controls.Add(this.radioEtaPoly);
             this.etaUserBox.Controls.Add(this.txtEtaPolyUser);
+            this.etaUserBox.Enabled = false;
             this.etaUserBox.Location = new System.Drawing.Point(20, 158);
             this.etaUserBox.Name = "etaUserBox";
             this.etaUserBox.Size = new System.Drawing.Size(260, 60);
@@ -903,6 +906,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioEtaIsen
             // 
+            this.radioEtaIsen.Checked = true;
             this.radioEtaIsen.Location = new System.Drawing.Point(10, 8);
             this.radioEtaIsen.Name = "radioEtaIsen";
             this.radioEtaIsen.Size = new System.Drawing.Size(115, 20);
@@ -952,6 +956,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioEtaIsenImpLink
             // 
+            this.radioEtaIsenImpLink.Checked = true;
             this.radioEtaIsenImpLink.Location = new System.Drawing.Point(10, 20);
             this.radioEtaIsenImpLink.Name = "radioEtaIsenImpLink";
             this.radioEtaIsenImpLink.Size = new System.Drawing.Size(135, 20);
@@ -992,6 +997,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioPIFCorrel
             // 
+            this.radioPIFCorrel.Checked = true;
             this.radioPIFCorrel.Location = new System.Drawing.Point(10, 20);
             this.radioPIFCorrel.Name = "radioPIFCorrel";
             this.radioPIFCorrel.Size = new System.Drawing.Size(135, 20);
@@ -1070,6 +1076,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioSelectMaterial
             // 
+            this.radioSelectMaterial.Checked = true;
             this.radioSelectMaterial.Location = new System.Drawing.Point(10, 46);
             this.radioSelectMaterial.Name = "radioSelectMaterial";
             this.radioSelectMaterial.Size = new System.Drawing.Size(135, 20);
@@ -1103,6 +1110,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             this.userPropertiesBox.Controls.Add(this.lblRUserUnits);
             this.userPropertiesBox.Controls.Add(this.lblGammaUser);
             this.userPropertiesBox.Controls.Add(this.txtGammaUser);
+            this.userPropertiesBox.Enabled = false;
             this.userPropertiesBox.Location = new System.Drawing.Point(20, 94);
             this.userPropertiesBox.Name = "userPropertiesBox";
             this.userPropertiesBox.Size = new System.Drawing.Size(260, 60);
@@ -2023,6 +2031,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioBladeBeta3HubTan
             // 
+            this.radioBladeBeta3HubTan.Checked = true;
             this.radioBladeBeta3HubTan.Location = new System.Drawing.Point(10, 18);
             this.radioBladeBeta3HubTan.Name = "radioBladeBeta3HubTan";
             this.radioBladeBeta3HubTan.Size = new System.Drawing.Size(80, 20);
@@ -2256,6 +2265,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioVaneless
             // 
+            this.radioVaneless.Checked = true;
             this.radioVaneless.Location = new System.Drawing.Point(10, 18);
             this.radioVaneless.Name = "radioVaneless";
             this.radioVaneless.Size = new System.Drawing.Size(110, 20);
@@ -2285,6 +2295,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioUnshrouded
             // 
+            this.radioUnshrouded.Checked = true;
             this.radioUnshrouded.Location = new System.Drawing.Point(10, 18);
             this.radioUnshrouded.Name = "radioUnshrouded";
             this.radioUnshrouded.Size = new System.Drawing.Size(110, 20);
@@ -2317,6 +2328,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioClearRatio
             // 
+            this.radioClearRatio.Checked = true;
             this.radioClearRatio.Location = new System.Drawing.Point(10, 20);
             this.radioClearRatio.Name = "radioClearRatio";
             this.radioClearRatio.Size = new System.Drawing.Size(135, 20);
@@ -2507,6 +2519,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioAxialLengthAuto
             // 
+            this.radioAxialLengthAuto.Checked = true;
             this.radioAxialLengthAuto.Location = new System.Drawing.Point(10, 20);
             this.radioAxialLengthAuto.Name = "radioAxialLengthAuto";
             this.radioAxialLengthAuto.Size = new System.Drawing.Size(135, 20);
@@ -4030,6 +4043,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             // 
             // radioSI
             // 
+            this.radioSI.Checked = true;
             this.radioSI.Location = new System.Drawing.Point(10, 26);
             this.radioSI.Name = "radioSI";
             this.radioSI.Size = new System.Drawing.Size(50, 20);
