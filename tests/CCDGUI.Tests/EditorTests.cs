@@ -277,8 +277,8 @@ namespace Melmedex.TurboSystem.CCDGUI.Tests
 
         [Theory]
         [InlineData(true, "txtStagTemp", "300", "StagTemp", "K", 300.0, null)]
-        [InlineData(false, "txtStagTemp", "80", "StagTemp", "K", 299.8167, null)]
-        [InlineData(false, "txtStagPressure", "14.696", "StagPressure", "Pa", 101325.0, null)]
+        [InlineData(false, "txtStagTemp", "80", "StagTemp", "K", 299.82, null)]
+        [InlineData(false, "txtStagPressure", "14.696", "StagPressure", "Pa", 101325.35, null)]
         [InlineData(false, "txtD3Hub", "1", "D3Hub", "mm", 25.4, null)]
         [InlineData(true, "txtStagTemp", "-1", "StagTemp", "K", 288.15, "must be > 0 K")]
         [InlineData(false, "txtStagTemp", "-500", "StagTemp", "K", 288.15, "must be > -459.67 F")]
@@ -288,7 +288,7 @@ namespace Melmedex.TurboSystem.CCDGUI.Tests
 
             this.Enter(field, text);
 
-            Assert.Equal(expected, ((Quantity)typeof(CCDBladeDesign).GetProperty(property).GetValue(this.design)).GetConvertedValue(unit), 0);
+            Assert.Equal(expected, ((Quantity)typeof(CCDBladeDesign).GetProperty(property).GetValue(this.design)).GetConvertedValue(unit), 2);
             Assert.Equal(refusal == null, this.Text("lblErrorMsg") == "");
             Assert.Contains(refusal ?? "", this.Text("lblErrorMsg"));
         }
