@@ -816,6 +816,10 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void SketchPanel_Paint(System.Object sender, System.Windows.Forms.PaintEventArgs e)
 		{
+			Pen blackPen = new System.Drawing.Pen(System.Drawing.Color.Black, 1);
+			Pen graylightPen = new System.Drawing.Pen(System.Drawing.Color.LightGray, 1);
+			Pen graydarkPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 1);
+			Pen redPen = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
 			try {
 				int i;
 				
@@ -834,10 +838,6 @@ namespace Melmedex.TurboSystem.CCDGUI
 				PointF splitLeLine2 = new PointF();
 				
 				Graphics formGraphics = e.Graphics;
-				Pen blackPen = new System.Drawing.Pen(System.Drawing.Color.Black, 1);
-				Pen graylightPen = new System.Drawing.Pen(System.Drawing.Color.LightGray, 1);
-				Pen graydarkPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 1);
-				Pen redPen = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
 				
 				float panelWidth = this.SketchPanel.Size.Width;
 				float panelHeight = this.SketchPanel.Size.Height;
@@ -1005,10 +1005,12 @@ namespace Melmedex.TurboSystem.CCDGUI
 				System.Drawing.Drawing2D.GraphicsPath pth = new System.Drawing.Drawing2D.GraphicsPath();
 				pth.AddLines(c1);
 				formGraphics.DrawPath(blackPen, pth);
+				pth.Dispose();
 				
 				System.Drawing.Drawing2D.GraphicsPath pth1 = new System.Drawing.Drawing2D.GraphicsPath();
 				pth1.AddLines(c2);
 				formGraphics.DrawPath(blackPen, pth1);
+				pth1.Dispose();
 				
 				formGraphics.DrawLine(blackPen, leLine1, leLine2);
 				formGraphics.DrawLine(graydarkPen, splitLeLine1, splitLeLine2);
@@ -1026,6 +1028,12 @@ namespace Melmedex.TurboSystem.CCDGUI
 			
 			catch {
 				e.Graphics.Clear(Color.White);
+			}
+			finally {
+				blackPen.Dispose();
+				graylightPen.Dispose();
+				graydarkPen.Dispose();
+				redPen.Dispose();
 			}
 
 		}

@@ -201,6 +201,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                 for (int i = 0; i < graphData.Count; ++i)
                 {
                     List<PointF> tempList = graphData[i];
+                    penColor.Dispose();
                     penColor = new Pen(penColors[i]);
                     g.DrawCurve(penColor, tempList.ToArray());
                 }
@@ -316,6 +317,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                 {
                     legendPoint[0] = new PointF(actualLimitW - factor + 20, factorLowerY + 20 + (i + 1) * 15);
                     legendPoint[1] = new PointF(actualLimitW - factor + 30, factorLowerY + 20 + (i + 1) * 15);
+                    penColor.Dispose();
                     penColor = new Pen(penColors[i]);
                     g.DrawLine(penColor, legendPoint[0], legendPoint[1]);
                     PointF legendTextOrigin = new PointF(legendPoint[1].X + 5, legendPoint[1].Y - 5);
@@ -323,7 +325,24 @@ namespace Melmedex.TurboSystem.CCDGUI
                 }
                 float legendH = 40 + graphData.Count * 15;
                 g.DrawRectangle(pen, actualLimitW - factor + 10, factorLowerY, legendW, legendH);
+                legendFont.Dispose();
+                legendBrush.Dispose();
+                legendFormat.Dispose();
             }
+            pen.Dispose();
+            brush.Dispose();
+            penColor.Dispose();
+            tickNumberFont.Dispose();
+            tickNumberBrush.Dispose();
+            tickNumberFormat.Dispose();
+            vertTickNumberFormat.Dispose();
+            titleFont.Dispose();
+            titleBrush.Dispose();
+            titleFormat.Dispose();
+            axisLabelFont.Dispose();
+            axisLabelBrush.Dispose();
+            axisLabelFormat.Dispose();
+            vertAxisTitleFormat.Dispose();
         }
         #endregion
     }
