@@ -14,7 +14,7 @@ public partial class GUIForm : Form
 {
    internal void PopulateResults()
    {
-     using (((IReadLockContainer)context).ContainerReadLock(wbOperations.GetDataReference().Container))
+     using (context.ContainerReadLock(wbOperations.GetDataReference().Container))
      {  
         Quantity quantity;
 
@@ -288,7 +288,7 @@ public partial class GUIForm : Form
       }
       catch (Exception calcException)
       {
-         MessageBox.Show(calcException.Message.ToString(), "Melmedex Workbench", MessageBoxButtons.OK, MessageBoxIcon.Error);
+         MessageBox.Show(calcException.Message, "Melmedex Workbench", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally
       {
@@ -300,7 +300,7 @@ public partial class GUIForm : Form
       List<float> flowCoeff;
       List<float> etaPoly;
       PointF designPoint;
-      using (((IReadLockContainer)context).ContainerReadLock(wbOperations.GetDataReference().Container))
+      using (context.ContainerReadLock(wbOperations.GetDataReference().Container))
       {
          flowCoeff = (List<float>)context.Project.GetProperty(
             wbOperations.GetDataReference(), "EtaCurveFlowCoeff");

@@ -17,7 +17,7 @@ namespace Melmedex.TurboSystem.CCDGUI
         internal void PopulateDataModel()
         {
 
-            using (((IWriteLockContainer)context).ContainerWriteLock(wbOperations.GetDataReference().Container))
+            using (context.ContainerWriteLock(wbOperations.GetDataReference().Container))
             {
 
                 try
@@ -138,7 +138,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                         }
                         else
                         {
-                            if (StagTemp <= (((double)-459.67)))
+                            if (StagTemp <= -459.67)
                             {
                                 throw new Exception("Inlet stagnation temperature must be > -459.67 F\n\nPlease check the value and try again.");
                             }
@@ -792,7 +792,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                         }
                         else
                         {
-                            if (CriticalTemp <= (((double)-459.67)))
+                            if (CriticalTemp <= -459.67)
                             {
                                 throw new Exception("Critical temperature must be > -459.67 F\n\nPlease check the value and try again.");
                             }
@@ -1534,13 +1534,13 @@ namespace Melmedex.TurboSystem.CCDGUI
                     }
                     else
                     {
-                        if (ShrLELoc < (double)(0.0))
+                        if (ShrLELoc < 0.0)
                         {
                             throw new Exception("Leading edge location on shroud must be > 0 %M \n\nPlease check the value and try again.");
                         }
                         else
                         {
-                            if (ShrLELoc > (double)(80.0))
+                            if (ShrLELoc > 80.0)
                             {
                                 throw new Exception("Leading edge location on shroud must be < 80 %M \n\nPlease check the value and try again.");
                             }
@@ -1835,7 +1835,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                 catch (FormatException err)
                 {
                     calculationBox.Enabled = false;
-                    lblErrorMsg.Text = err.Message.ToString();
+                    lblErrorMsg.Text = err.Message;
                     btnOK.Visible = true;
                     return;
                 }
@@ -1843,7 +1843,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                 {
 
                     calculationBox.Enabled = false;
-                    lblErrorMsg.Text = err.Message.ToString();
+                    lblErrorMsg.Text = err.Message;
 
                     btnOK.Visible = true;
 

@@ -183,9 +183,9 @@ namespace Melmedex.TurboSystem.CCDGUI
                 txtRake.Text = String.Format("{0:0.###}", Q.GetConvertedValue("degree"));
             }
 
-            radioImp.Checked = !(bool)guiDataModel.SIunits;
-            radioSI.Checked = (bool)guiDataModel.SIunits;
-            if (!(bool)guiDataModel.SIunits)
+            radioImp.Checked = !guiDataModel.SIunits;
+            radioSI.Checked = guiDataModel.SIunits;
+            if (!guiDataModel.SIunits)
             {
                 using (context.ContainerReadLock(wbOperations.GetDataReference().Container))
                 {

@@ -490,9 +490,8 @@ namespace Melmedex.TurboSystem.CCDGUI
             using (context.ContainerWriteLock(wbOperations.GetDataReference().Container))
             {
                 context.Project.SetProperty(wbOperations.GetDataReference(), "SIunits", radioSI.Checked);
-                bool useSIUnits = guiDataModel.SIunits;
 
-                if (useSIUnits)
+                if (guiDataModel.SIunits)
                 {
                     useSI();
                 }
