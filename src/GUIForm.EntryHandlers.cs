@@ -357,7 +357,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtPressureRatio_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -365,7 +365,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtMassFlow_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -373,7 +373,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtOmega_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -381,7 +381,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtStagTemp_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -389,7 +389,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtStagPressure_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -397,7 +397,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtVwRatioUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -405,7 +405,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtMerVelGrad_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -413,7 +413,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtRelVelRatio_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -421,7 +421,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtIncShrUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -429,7 +429,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtRUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -437,7 +437,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtGammaUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -445,7 +445,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtAlpha3_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -453,7 +453,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtD3Hub_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -461,7 +461,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtThkHub_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -469,7 +469,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtD3ShrUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -477,7 +477,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtThkShr_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -485,7 +485,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtLambda3_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -493,7 +493,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtNMain_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -501,7 +501,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtNSplit_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -509,7 +509,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtBetaBlade5_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -517,7 +517,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtEtaIsenImpUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -525,7 +525,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtPIFUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -533,7 +533,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtChokeUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -541,7 +541,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtEtaIsenUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -549,7 +549,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtEtaPolyUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -557,7 +557,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtNuUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				this.PopulateGUI();
 				e.Handled = true;
@@ -566,7 +566,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtMuUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				this.PopulateGUI();
 				e.Handled = true;
@@ -575,7 +575,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCriticalPressure_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -583,7 +583,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCriticalTemp_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -591,7 +591,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCriticalVol_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -599,7 +599,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtAcentric_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -607,7 +607,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_Amin_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -615,7 +615,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_Amax_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -623,7 +623,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A0_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -631,7 +631,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A1_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -639,7 +639,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A2_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -647,7 +647,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A3_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -655,7 +655,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A4_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -663,7 +663,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A5_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -671,7 +671,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A6_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -679,7 +679,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_A7_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -687,7 +687,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_Bmax_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -695,7 +695,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B0_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -703,7 +703,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B1_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -711,7 +711,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B2_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -719,7 +719,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B3_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -727,7 +727,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B4_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -735,7 +735,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B5_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -743,7 +743,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B6_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -751,7 +751,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtCp_B7_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -759,7 +759,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtBetaBlade3ShrUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -767,7 +767,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtBetaBlade3HubUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -775,7 +775,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtClearRatioUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -783,7 +783,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtClearUser_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -791,7 +791,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtLength_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -799,7 +799,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtRake_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.PopulateDataModel();
 				e.Handled = true;
 			}
@@ -807,7 +807,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 
 		private void txtShrLELoc_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if (e.KeyChar == ((char)13)) {
+			if (e.KeyChar == (char)Keys.Enter) {
 				this.RelocatedLECheck();
 				this.PopulateDataModel();
 				e.Handled = true;

@@ -1213,7 +1213,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                     // material options
                     if (radioUserMaterial.Checked)
                     {
-                        context.Project.SetProperty(wbOperations.GetDataReference(), "MaterialPropsOption", (GasPropsTypes.MaterialPropsType)1);
+                        context.Project.SetProperty(wbOperations.GetDataReference(), "MaterialPropsOption", GasPropsTypes.MaterialPropsType.MaterialPropsUser);
                     }
                     else
                     {
@@ -1756,7 +1756,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                             context.Project.SetProperty(wbOperations.GetDataReference(), "SurfaceFinish", (VistaCommonTypes.RoughnessType)0);
                             break;
                         case (1):
-                            context.Project.SetProperty(wbOperations.GetDataReference(), "SurfaceFinish", (VistaCommonTypes.RoughnessType)1);
+                            context.Project.SetProperty(wbOperations.GetDataReference(), "SurfaceFinish", VistaCommonTypes.RoughnessType.Rough);
                             break;
                         default:
                             throw new ApplicationException("Unknown vane roughness type.\n\nPlease check the selection and try again.");
