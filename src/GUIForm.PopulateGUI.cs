@@ -10,9 +10,6 @@ namespace Melmedex.TurboSystem.CCDGUI
 {
     public partial class GUIForm : System.Windows.Forms.Form
     {
-        #region Windows Form Designer generated code
-        #endregion
-
         internal void PopulateGUI()
         {
 
@@ -20,14 +17,14 @@ namespace Melmedex.TurboSystem.CCDGUI
             {
                 this.Text = (string)context.Project.GetProperty(wbOperations.GetDataReference(), "VistaCCDTitle");
                 txtPressureRatio.Text = String.Format("{0:0.###}", (float)context.Project.GetProperty(wbOperations.GetDataReference(), "PressureRatio"));
-                Quantity PressureQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "MassFlow");   
-                txtMassFlow.Text = String.Format("{0:0.###}", PressureQ.GetConvertedValue("kg s^-1"));
+                Quantity MassFlowQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "MassFlow");   
+                txtMassFlow.Text = String.Format("{0:0.###}", MassFlowQ.GetConvertedValue("kg s^-1"));
                 Quantity OmegaQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "Omega");
                 txtOmega.Text = String.Format("{0:0.###}", OmegaQ.GetConvertedValue("rev min^-1"));
                 Quantity TempQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "StagTemp"); 
                 txtStagTemp.Text = String.Format("{0:0.###}", TempQ.GetConvertedValue("K"));
-                Quantity Pressure2Q = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "StagPressure");
-                txtStagPressure.Text = String.Format("{0:0.###}", Pressure2Q.GetConvertedValue("Pa"));
+                Quantity StagPressureQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "StagPressure");
+                txtStagPressure.Text = String.Format("{0:0.###}", StagPressureQ.GetConvertedValue("Pa"));
                 preswirlList.SelectedIndex = (int)context.Project.GetProperty(wbOperations.GetDataReference(), "Preswirl");
                 txtVwRatioUser.Text = String.Format("{0:0.###}", (float)context.Project.GetProperty(wbOperations.GetDataReference(), "VwRatioUser"));
                 txtMerVelGrad.Text = String.Format("{0:0.###}", (float)context.Project.GetProperty(wbOperations.GetDataReference(), "MerVelGrad"));
@@ -117,8 +114,8 @@ namespace Melmedex.TurboSystem.CCDGUI
                 
                 radioUserMaterial.Checked = ((MaterialPropsType)context.Project.GetProperty(wbOperations.GetDataReference(), "MaterialPropsOption") == MaterialPropsType.MaterialPropsUser);
                 radioSelectMaterial.Checked = !radioUserMaterial.Checked;
-                string tempMaterialF = ((MaterialNamesList)context.Project.GetProperty(wbOperations.GetDataReference(), "MaterialNameSelection")).ToString();
-                materialList.SelectedIndex = materialList.Items.IndexOf(tempMaterialF);
+                string materialName = ((MaterialNamesList)context.Project.GetProperty(wbOperations.GetDataReference(), "MaterialNameSelection")).ToString();
+                materialList.SelectedIndex = materialList.Items.IndexOf(materialName);
                 Quantity D3HubQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "D3Hub");
                 txtD3Hub.Text = String.Format("{0:0.###}", D3HubQ.GetConvertedValue("mm"));
                 Quantity ThkHubQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "ThkHub");
@@ -179,8 +176,8 @@ namespace Melmedex.TurboSystem.CCDGUI
                 radioAxialLengthUser.Checked = (bool)context.Project.GetProperty(wbOperations.GetDataReference(), "ImpellerLengthUserOpt");
                 radioAxialLengthAuto.Checked = !radioAxialLengthUser.Checked;
                 txtLength.Text = String.Format("{0:0.###}", (float)context.Project.GetProperty(wbOperations.GetDataReference(), "ImpellerLength"));
-                Quantity Q = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "RakeAngle");
-                txtRake.Text = String.Format("{0:0.###}", Q.GetConvertedValue("degree"));
+                Quantity RakeQ = (Quantity)context.Project.GetProperty(wbOperations.GetDataReference(), "RakeAngle");
+                txtRake.Text = String.Format("{0:0.###}", RakeQ.GetConvertedValue("degree"));
             }
 
             radioImp.Checked = !guiDataModel.SIunits;
