@@ -817,9 +817,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 		private void SketchPanel_Paint(System.Object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			Pen blackPen = new System.Drawing.Pen(System.Drawing.Color.Black, 1);
-			Pen graylightPen = new System.Drawing.Pen(System.Drawing.Color.LightGray, 1);
 			Pen graydarkPen = new System.Drawing.Pen(System.Drawing.Color.DarkGray, 1);
-			Pen redPen = new System.Drawing.Pen(System.Drawing.Color.Red, 1);
 			try {
 				int i;
 				
@@ -844,20 +842,20 @@ namespace Melmedex.TurboSystem.CCDGUI
 				float sketchWidthGap = 35;
 				float sketchHeightGap = 15;
 				
-				List<Quantity> xhubIn = new List<Quantity>();
-				List<Quantity> yhubIn = new List<Quantity>();
-				List<Quantity> xshrIn = new List<Quantity>();
-				List<Quantity> yshrIn = new List<Quantity>();
+				List<Quantity> xhubIn;
+				List<Quantity> yhubIn;
+				List<Quantity> xshrIn;
+				List<Quantity> yshrIn;
 				
-				List<Quantity> xhubCtrl = new List<Quantity>();
-				List<Quantity> yhubCtrl = new List<Quantity>();
-				List<Quantity> xshrCtrl = new List<Quantity>();
-				List<Quantity> yshrCtrl = new List<Quantity>();
+				List<Quantity> xhubCtrl;
+				List<Quantity> yhubCtrl;
+				List<Quantity> xshrCtrl;
+				List<Quantity> yshrCtrl;
 				
-				List<Quantity> xhubOut = new List<Quantity>();
-				List<Quantity> yhubOut = new List<Quantity>();
-				List<Quantity> xshrOut = new List<Quantity>();
-				List<Quantity> yshrOut = new List<Quantity>();
+				List<Quantity> xhubOut;
+				List<Quantity> yhubOut;
+				List<Quantity> xshrOut;
+				List<Quantity> yshrOut;
 				
 				Quantity xhubLE;
 				Quantity yhubLE;
@@ -871,8 +869,8 @@ namespace Melmedex.TurboSystem.CCDGUI
 				int nSplit;
 				int nMain;
 				
-				float scale1;
-				float scale2;
+				float scaleX;
+				float scaleY;
 				float scale;
 				
 				using (context.ContainerWriteLock(wbOperations.GetDataReference().Container)) {
@@ -905,13 +903,13 @@ namespace Melmedex.TurboSystem.CCDGUI
 					nMain = (int)context.Project.GetProperty(wbOperations.GetDataReference(), "NMain");
 				}
 				
-				scale1 = (panelWidth - 2 * sketchWidthGap) / (float)(xhubOut[1].Value - xhubCtrl[0].Value);
-				scale2 = (panelHeight - 2 * sketchHeightGap) / (float)(yhubOut[1].Value);
+				scaleX = (panelWidth - 2 * sketchWidthGap) / (float)(xhubOut[1].Value - xhubCtrl[0].Value);
+				scaleY = (panelHeight - 2 * sketchHeightGap) / (float)(yhubOut[1].Value);
 				
-				if (scale1 < scale2) {
-					scale = scale1;
+				if (scaleX < scaleY) {
+					scale = scaleX;
 				} else {
-					scale = scale2;
+					scale = scaleY;
 				}
 				
 				//Calculate hub inlet arrow head points
@@ -994,23 +992,23 @@ namespace Melmedex.TurboSystem.CCDGUI
 				splitLine[0] = new PointF(sketchWidthGap + hubInArrowHead[0].X, sketchHeightGap + scale * (float)yhubOut[1].Value);
 				splitLine[1] = new PointF(hubCurve[4].X, sketchHeightGap + scale * (float)yhubOut[1].Value);
 				
-				PointF[] c1 = new PointF[101];
-				PointF[] c2 = new PointF[101];
+				PointF[] hubPoints = new PointF[101];
+				PointF[] shrPoints = new PointF[101];
 				
 				for (i = 0; i < 101; i++) {
-					c1[i] = VistaCommonTools.BezierUtils.BezierPt(hubCurve, i / 100d);
-					c2[i] = VistaCommonTools.BezierUtils.BezierPt(shrCurve, i / 100d);
+					hubPoints[i] = VistaCommonTools.BezierUtils.BezierPt(hubCurve, i / 100d);
+					shrPoints[i] = VistaCommonTools.BezierUtils.BezierPt(shrCurve, i / 100d);
 				}
 				
-				System.Drawing.Drawing2D.GraphicsPath pth = new System.Drawing.Drawing2D.GraphicsPath();
-				pth.AddLines(c1);
-				formGraphics.DrawPath(blackPen, pth);
-				pth.Dispose();
+				System.Drawing.Drawing2D.GraphicsPath hubPath = new System.Drawing.Drawing2D.GraphicsPath();
+				hubPath.AddLines(hubPoints);
+				formGraphics.DrawPath(blackPen, hubPath);
+				hubPath.Dispose();
 				
-				System.Drawing.Drawing2D.GraphicsPath pth1 = new System.Drawing.Drawing2D.GraphicsPath();
-				pth1.AddLines(c2);
-				formGraphics.DrawPath(blackPen, pth1);
-				pth1.Dispose();
+				System.Drawing.Drawing2D.GraphicsPath shrPath = new System.Drawing.Drawing2D.GraphicsPath();
+				shrPath.AddLines(shrPoints);
+				formGraphics.DrawPath(blackPen, shrPath);
+				shrPath.Dispose();
 				
 				formGraphics.DrawLine(blackPen, leLine1, leLine2);
 				formGraphics.DrawLine(graydarkPen, splitLeLine1, splitLeLine2);
@@ -1031,9 +1029,7 @@ namespace Melmedex.TurboSystem.CCDGUI
 			}
 			finally {
 				blackPen.Dispose();
-				graylightPen.Dispose();
 				graydarkPen.Dispose();
-				redPen.Dispose();
 			}
 
 		}
