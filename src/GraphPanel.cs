@@ -1,4 +1,3 @@
-using Melmedex.TurboSystem.VistaCommonTools;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -165,8 +164,8 @@ namespace Melmedex.TurboSystem.CCDGUI
             Pen pen = new Pen(Color.Black);
             SolidBrush brush = new SolidBrush(Color.Black);
             Pen penColor = new Pen(Color.Black);
-            float factor = 40;
-            float factorLowerY = 40;
+            float marginX = 40;
+            float marginY = 40;
             float legendW = 50;
             float scalerX;
             float scalerY;
@@ -180,8 +179,8 @@ namespace Melmedex.TurboSystem.CCDGUI
             {
                 actualLimitW = Size.Width;
             }
-            scalerX = (actualLimitW - 2 * factor) / (xUpper - (xLower));
-            scalerY = (actualLimitH - 2 * factorLowerY) / (yUpper - yLower);
+            scalerX = (actualLimitW - 2 * marginX) / (xUpper - xLower);
+            scalerY = (actualLimitH - 2 * marginY) / (yUpper - yLower);
 
             List<List<PointF>> graphData = new List<List<PointF>>();
             // Draw lines and curves.
@@ -193,17 +192,16 @@ namespace Melmedex.TurboSystem.CCDGUI
                     List<PointF> tempDataRange = dataRanges[i];
                     for (int iPt = 0; iPt < tempDataRange.Count; ++iPt)
                     {
-                        point.Add(new PointF(factor + scalerX * (tempDataRange[iPt].X - xLower), actualLimitH - (factorLowerY + scalerY * (tempDataRange[iPt].Y - yLower))));
+                        point.Add(new PointF(marginX + scalerX * (tempDataRange[iPt].X - xLower), actualLimitH - (marginY + scalerY * (tempDataRange[iPt].Y - yLower))));
                     }
                     graphData.Add(point);
                 }
 
                 for (int i = 0; i < graphData.Count; ++i)
                 {
-                    List<PointF> tempList = graphData[i];
                     penColor.Dispose();
                     penColor = new Pen(penColors[i]);
-                    g.DrawCurve(penColor, tempList.ToArray());
+                    g.DrawCurve(penColor, graphData[i].ToArray());
                 }
             }
 
@@ -212,16 +210,16 @@ namespace Melmedex.TurboSystem.CCDGUI
             {
                 for (int i = 0; i < dataPoints.Count; ++i)
                 {
-                    PointF currentPoint = new PointF(factor + scalerX * (dataPoints[i].X - xLower), actualLimitH - (factorLowerY + scalerY * (dataPoints[i].Y - yLower)));
+                    PointF currentPoint = new PointF(marginX + scalerX * (dataPoints[i].X - xLower), actualLimitH - (marginY + scalerY * (dataPoints[i].Y - yLower)));
                     g.DrawRectangle(pen, currentPoint.X - 2, currentPoint.Y - 2, 4, 4);
                     g.FillRectangle(brush, currentPoint.X - 2, currentPoint.Y - 2, 4, 4);
                 }
             }
 
             // Draw axis lines.
-            PointF origin = new PointF(factor, actualLimitH - factorLowerY);
-            PointF xAxisEnd = new PointF(factor + scalerX * (xUpper - xLower), actualLimitH - factorLowerY);
-            PointF yAxisEnd = new PointF(factor, actualLimitH - (factorLowerY + scalerY * (yUpper - yLower)));
+            PointF origin = new PointF(marginX, actualLimitH - marginY);
+            PointF xAxisEnd = new PointF(marginX + scalerX * (xUpper - xLower), actualLimitH - marginY);
+            PointF yAxisEnd = new PointF(marginX, actualLimitH - (marginY + scalerY * (yUpper - yLower)));
 
             g.DrawLine(pen, origin, xAxisEnd);
             g.DrawLine(pen, origin, yAxisEnd);
@@ -236,8 +234,8 @@ namespace Melmedex.TurboSystem.CCDGUI
             for (int i = 0; i < nTicksX; ++i)
             {
                 PointF[] points = new PointF[2];
-                points[0] = new PointF(factor + scalerX * (xUpper - xLower) * i / (nTicksX - 1), actualLimitH - factorLowerY);
-                points[1] = new PointF(factor + scalerX * (xUpper - xLower) * i / (nTicksX - 1), actualLimitH - factorLowerY + 5);
+                points[0] = new PointF(marginX + scalerX * (xUpper - xLower) * i / (nTicksX - 1), actualLimitH - marginY);
+                points[1] = new PointF(marginX + scalerX * (xUpper - xLower) * i / (nTicksX - 1), actualLimitH - marginY + 5);
                 g.DrawLine(pen, points[0], points[1]);
                 float tickNumber = xLower + i * (xUpper - xLower) / (nTicksX - 1);
                 // Create point for upper-left corner of drawing.
@@ -252,8 +250,8 @@ namespace Melmedex.TurboSystem.CCDGUI
             for (int i = 0; i < nTicksY; ++i)
             {
                 PointF[] points = new PointF[2];
-                points[0] = new PointF(factor, actualLimitH - (factorLowerY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
-                points[1] = new PointF(factor - 5, actualLimitH - (factorLowerY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
+                points[0] = new PointF(marginX, actualLimitH - (marginY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
+                points[1] = new PointF(marginX - 5, actualLimitH - (marginY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
                 g.DrawLine(pen, points[0], points[1]);
                 float tickNumber = yLower + i * (yUpper - yLower) / (nTicksY - 1);
                 // Create point for upper-left corner of drawing.
@@ -267,15 +265,15 @@ namespace Melmedex.TurboSystem.CCDGUI
                 for (int i = 0; i < nTicksX; ++i)
                 {
                     PointF[] points = new PointF[2];
-                    points[0] = new PointF(factor + scalerX * (xUpper - xLower) * i / (nTicksX - 1), actualLimitH - factorLowerY);
-                    points[1] = new PointF(factor + scalerX * (xUpper - xLower) * i / (nTicksX - 1), factorLowerY);
+                    points[0] = new PointF(marginX + scalerX * (xUpper - xLower) * i / (nTicksX - 1), actualLimitH - marginY);
+                    points[1] = new PointF(marginX + scalerX * (xUpper - xLower) * i / (nTicksX - 1), marginY);
                     g.DrawLine(pen, points[0], points[1]);
                 }
                 for (int i = 0; i < nTicksY; ++i)
                 {
                     PointF[] points = new PointF[2];
-                    points[0] = new PointF(factor, actualLimitH - (factorLowerY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
-                    points[1] = new PointF(factor + scalerX * (xUpper - xLower), actualLimitH - (factorLowerY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
+                    points[0] = new PointF(marginX, actualLimitH - (marginY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
+                    points[1] = new PointF(marginX + scalerX * (xUpper - xLower), actualLimitH - (marginY + scalerY * (yUpper - yLower) * i / (nTicksY - 1)));
                     g.DrawLine(pen, points[0], points[1]);
                 }
             }
@@ -285,7 +283,7 @@ namespace Melmedex.TurboSystem.CCDGUI
             SolidBrush titleBrush = new SolidBrush(Color.Black);
             StringFormat titleFormat = new StringFormat();
             titleFormat.Alignment = StringAlignment.Center;
-            PointF titleOrigin = new PointF(0.5f * actualLimitW, 0.25f * factorLowerY);
+            PointF titleOrigin = new PointF(0.5f * actualLimitW, 0.25f * marginY);
             g.DrawString(title, titleFont, titleBrush, titleOrigin, titleFormat);
             
             // x-axis title.
@@ -293,14 +291,14 @@ namespace Melmedex.TurboSystem.CCDGUI
             SolidBrush axisLabelBrush = new SolidBrush(Color.Black);
             StringFormat axisLabelFormat = new StringFormat();
             axisLabelFormat.Alignment = StringAlignment.Center;
-            PointF xAxisLabelOrigin = new PointF(0.5f * actualLimitW, actualLimitH - 0.6f * factorLowerY);
+            PointF xAxisLabelOrigin = new PointF(0.5f * actualLimitW, actualLimitH - 0.6f * marginY);
             g.DrawString(xTitle, axisLabelFont, axisLabelBrush, xAxisLabelOrigin, axisLabelFormat);
 
             // y-axis title.
             StringFormat vertAxisTitleFormat = new StringFormat();
             vertAxisTitleFormat.Alignment = StringAlignment.Center;
             vertAxisTitleFormat.FormatFlags = StringFormatFlags.DirectionVertical;
-            PointF yAxisLabelOrigin = new PointF(0.2f * factor, 0.5f * actualLimitH);
+            PointF yAxisLabelOrigin = new PointF(0.2f * marginX, 0.5f * actualLimitH);
             g.DrawString(yTitle, axisLabelFont, axisLabelBrush, yAxisLabelOrigin, vertAxisTitleFormat);
 
             // Draw legend.
@@ -310,13 +308,13 @@ namespace Melmedex.TurboSystem.CCDGUI
                 SolidBrush legendBrush = new SolidBrush(Color.Black);
                 StringFormat legendFormat = new StringFormat();
                 legendFormat.Alignment = StringAlignment.Center;
-                PointF legendOrigin = new PointF(actualLimitW - factor + 10 + 0.5f * legendW, factorLowerY + 10);
+                PointF legendOrigin = new PointF(actualLimitW - marginX + 10 + 0.5f * legendW, marginY + 10);
                 g.DrawString(legendTitle, legendFont, legendBrush, legendOrigin, legendFormat);
                 PointF[] legendPoint = new PointF[2];
                 for (int i = 0; i < graphData.Count; ++i)
                 {
-                    legendPoint[0] = new PointF(actualLimitW - factor + 20, factorLowerY + 20 + (i + 1) * 15);
-                    legendPoint[1] = new PointF(actualLimitW - factor + 30, factorLowerY + 20 + (i + 1) * 15);
+                    legendPoint[0] = new PointF(actualLimitW - marginX + 20, marginY + 20 + (i + 1) * 15);
+                    legendPoint[1] = new PointF(actualLimitW - marginX + 30, marginY + 20 + (i + 1) * 15);
                     penColor.Dispose();
                     penColor = new Pen(penColors[i]);
                     g.DrawLine(penColor, legendPoint[0], legendPoint[1]);
@@ -324,7 +322,7 @@ namespace Melmedex.TurboSystem.CCDGUI
                     g.DrawString(legendKey[i], legendFont, legendBrush, legendTextOrigin);
                 }
                 float legendH = 40 + graphData.Count * 15;
-                g.DrawRectangle(pen, actualLimitW - factor + 10, factorLowerY, legendW, legendH);
+                g.DrawRectangle(pen, actualLimitW - marginX + 10, marginY, legendW, legendH);
                 legendFont.Dispose();
                 legendBrush.Dispose();
                 legendFormat.Dispose();
